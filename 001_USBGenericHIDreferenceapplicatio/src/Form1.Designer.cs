@@ -113,7 +113,7 @@ namespace USB_Generic_HID_reference_application
             // 
             resources.ApplyResources(this.paaOikea, "paaOikea");
             this.paaOikea.BackColor = System.Drawing.SystemColors.Control;
-            this.paaOikea.Image = global::USB_Generic_HID_reference_application.Properties.Resources.Juha_osissa_scaled_01;
+            this.paaOikea.Image = global::USB_Generic_HID_reference_application.Properties.Resources.Landeza_osissa_scaled_01;
             this.paaOikea.Name = "paaOikea";
             this.paaOikea.UseVisualStyleBackColor = false;
             this.paaOikea.Click += new System.EventHandler(this.paaOikea_Click);
@@ -122,7 +122,7 @@ namespace USB_Generic_HID_reference_application
             // 
             resources.ApplyResources(this.kasiOikea, "kasiOikea");
             this.kasiOikea.BackColor = System.Drawing.SystemColors.Control;
-            this.kasiOikea.Image = global::USB_Generic_HID_reference_application.Properties.Resources.Juha_osissa_kasi_oikea;
+            this.kasiOikea.Image = global::USB_Generic_HID_reference_application.Properties.Resources.Landeza_osissa_kasi_oikea;
             this.kasiOikea.Name = "kasiOikea";
             this.kasiOikea.UseVisualStyleBackColor = false;
             this.kasiOikea.Click += new System.EventHandler(this.kasiOikea_Click);
@@ -131,7 +131,7 @@ namespace USB_Generic_HID_reference_application
             // 
             resources.ApplyResources(this.jalkaOikea, "jalkaOikea");
             this.jalkaOikea.BackColor = System.Drawing.SystemColors.Control;
-            this.jalkaOikea.Image = global::USB_Generic_HID_reference_application.Properties.Resources.Juha_osissa_scaled_05;
+            this.jalkaOikea.Image = global::USB_Generic_HID_reference_application.Properties.Resources.Landeza_osissa_scaled_05;
             this.jalkaOikea.Name = "jalkaOikea";
             this.jalkaOikea.UseVisualStyleBackColor = false;
             this.jalkaOikea.Click += new System.EventHandler(this.jalkaOikea_Click);
@@ -140,7 +140,7 @@ namespace USB_Generic_HID_reference_application
             // 
             resources.ApplyResources(this.paaVasen, "paaVasen");
             this.paaVasen.BackColor = System.Drawing.SystemColors.Control;
-            this.paaVasen.Image = global::USB_Generic_HID_reference_application.Properties.Resources.Juha_osissa_scaled_02;
+            this.paaVasen.Image = global::USB_Generic_HID_reference_application.Properties.Resources.Landeza_osissa_scaled_02;
             this.paaVasen.Name = "paaVasen";
             this.paaVasen.UseVisualStyleBackColor = false;
             this.paaVasen.Click += new System.EventHandler(this.paaVasen_Click);
@@ -149,7 +149,7 @@ namespace USB_Generic_HID_reference_application
             // 
             resources.ApplyResources(this.kasiVasen, "kasiVasen");
             this.kasiVasen.BackColor = System.Drawing.SystemColors.Control;
-            this.kasiVasen.Image = global::USB_Generic_HID_reference_application.Properties.Resources.Juha_osissa_vasen1;
+            this.kasiVasen.Image = global::USB_Generic_HID_reference_application.Properties.Resources.Landeza_osissa_vasen1;
             this.kasiVasen.Name = "kasiVasen";
             this.kasiVasen.UseVisualStyleBackColor = false;
             this.kasiVasen.Click += new System.EventHandler(this.kasiVasen_Click);
@@ -158,7 +158,7 @@ namespace USB_Generic_HID_reference_application
             // 
             resources.ApplyResources(this.jalkaVasen, "jalkaVasen");
             this.jalkaVasen.BackColor = System.Drawing.SystemColors.Control;
-            this.jalkaVasen.Image = global::USB_Generic_HID_reference_application.Properties.Resources.Juha_osissa_scaled_06;
+            this.jalkaVasen.Image = global::USB_Generic_HID_reference_application.Properties.Resources.Landeza_osissa_scaled_06;
             this.jalkaVasen.Name = "jalkaVasen";
             this.jalkaVasen.UseVisualStyleBackColor = false;
             this.jalkaVasen.Click += new System.EventHandler(this.jalkaVasen_Click);
@@ -175,7 +175,7 @@ namespace USB_Generic_HID_reference_application
             // 
             // fenmetiaJuha
             // 
-            this.fenmetiaJuha.Image = global::USB_Generic_HID_reference_application.Properties.Resources.Juha_osissa_scaled_07;
+            this.fenmetiaJuha.Image = global::USB_Generic_HID_reference_application.Properties.Resources.Landeza_osissa_scaled_07;
             resources.ApplyResources(this.fenmetiaJuha, "fenmetiaJuha");
             this.fenmetiaJuha.Name = "fenmetiaJuha";
             this.fenmetiaJuha.TabStop = false;
