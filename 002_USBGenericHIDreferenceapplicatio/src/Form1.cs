@@ -150,36 +150,36 @@ namespace USB_Generic_HID_reference_application
                 {
                     case 0: // no On/Off control
                         // Checking a radio button here raises its CheckedChanged handler, which
-                        // sends the mode to the device with the slider value still shown. The
-                        // strength read back is assigned only after that.
-                        accessibilityAids_Off.Checked = true;
+                        // sends the mode to the device with the slider value shown. The strength
+                        // read back is assigned first, so the device keeps it.
                         // The amount 0..255 maps to slider steps 0..3 in units of 85. For example,
                         // 170 gives 2.
                         trackBar_accessibilityAids_operationStrength.Value = accessibilityAidsAmount / 85;
+                        accessibilityAids_Off.Checked = true;
                         break;
 
                     case 1: // ON/OFF control
-                        accessibilityAids_Va1.Checked = true;
                         trackBar_accessibilityAids_operationStrength.Value = accessibilityAidsAmount / 85;
+                        accessibilityAids_Va1.Checked = true;
                         break;
 
                     case 2: // ON/OFF control
-                        accessibilityAids_Va2.Checked = true;
                         trackBar_accessibilityAids_operationStrength.Value = accessibilityAidsAmount / 85;
+                        accessibilityAids_Va2.Checked = true;
                         break;
 
                     case 4: // ON/OFF control
-                        accessibilityAids_Va3.Checked = true;
                         // Vibration attenuation 3 uses its own scale of (step+1)*20, so 20, 40, 60
                         // and 80 map to 0..3. Clamping to 80 keeps the step within the slider
                         // maximum of 3.
                         if (accessibilityAidsAmount > 80) accessibilityAidsAmount = 80;
                         trackBar_accessibilityAids_operationStrength.Value = (accessibilityAidsAmount) / 20 - 1;
+                        accessibilityAids_Va3.Checked = true;
                         break;
 
                     case 8: // ON/OFF control
-                        accessibilityAids_Joystick.Checked = true;
                         trackBar_accessibilityAids_operationStrength.Value = accessibilityAidsAmount / 85;
+                        accessibilityAids_Joystick.Checked = true;
                         break;
                 }
 
@@ -246,7 +246,11 @@ namespace USB_Generic_HID_reference_application
         private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             userManual.LinkVisited = true;
-            System.Diagnostics.Process.Start("http://www.vendor.example/manuals/Zono_EN");
+            // Mono on Linux cannot hand an address to a browser by itself; xdg-open does that.
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                System.Diagnostics.Process.Start("xdg-open", "http://www.vendor.example/manuals/Zono_EN");
+            else
+                System.Diagnostics.Process.Start("http://www.vendor.example/manuals/Zono_EN");
         }
 
         /// <summary>
