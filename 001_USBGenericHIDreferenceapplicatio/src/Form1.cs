@@ -14,6 +14,8 @@ namespace USB_Generic_HID_reference_application
     {
         int i;
         bool pieleenMeni;
+        // Set once a location button has sent its calibration values.
+        bool locationChosen;
       
         ResourceManager m_resourceManger;
       
@@ -89,6 +91,10 @@ namespace USB_Generic_HID_reference_application
                 ohjeTeksti.Visible = true;
                 button7.Enabled = false;
                 button1.Enabled = false;
+                // No step runs until the receiver is back, and the cursor hidden at step 3 is
+                // shown again if no later step has shown it.
+                timer1.Enabled = false;
+                if (i > 3 && i < 16) Cursor.Show();
                 // Resetting the step counter means a reattach restarts the wizard from the
                 // location page.
                 i = 0;
@@ -120,8 +126,9 @@ namespace USB_Generic_HID_reference_application
         }
 
         /// <summary>
-        /// Runs one wizard step per tick. Steps 0, 1, 7 and 15 stop the timer; only a button1 click
-        /// or a successful step 7 starts it again. Handled values are 0, 1, 3, 7, 11 and 15.
+        /// Runs one wizard step per tick. Steps 0, 1, 7 and 15 and a detach stop the timer; a button1
+        /// click, a successful step 7 or an attach starts it again. Handled values are 0, 1, 3, 7,
+        /// 11 and 15.
         /// </summary>
         private void calibrationSequency(int i)
         {
@@ -182,8 +189,8 @@ namespace USB_Generic_HID_reference_application
                     button1.Visible = false;
                     pictureBox1.Visible = false;
 
-                    // The cursor stays hidden until step 15 succeeds or CalibrationError shows it
-                    // again.
+                    // The cursor stays hidden until step 15 succeeds, CalibrationError shows it
+                    // again or the receiver is detached.
                     Cursor.Hide();
                     this.Update();
 
@@ -276,11 +283,15 @@ namespace USB_Generic_HID_reference_application
         //Käytössä
         private void button1_Click(object sender, EventArgs e)
         {
-            //Basic setup
-            theReferenceUsbDevice.restore_defaults();
+            //Basic setup, unless a chosen location has already restored the defaults and sent its
+            //own values, which the defaults would erase
+            if (!locationChosen)
+            {
+                theReferenceUsbDevice.restore_defaults();
 
-            theReferenceUsbDevice.setFilter(0, 0);
-            theReferenceUsbDevice.doubleClickOff();
+                theReferenceUsbDevice.setFilter(0, 0);
+                theReferenceUsbDevice.doubleClickOff();
+            }
 
             // Restarting the timer advances to the next step one tick later.
             timer1.Enabled = true;
@@ -308,6 +319,7 @@ namespace USB_Generic_HID_reference_application
             theReferenceUsbDevice.sendCalibrationData(0x31, 0x60);
 
             paaOikea.BackColor = Color.DeepSkyBlue;
+            locationChosen = true;
             paaVasen.BackColor = SystemColors.Control;
             kasiVasen.BackColor = SystemColors.Control;
             kasiOikea.BackColor = SystemColors.Control;
@@ -331,6 +343,7 @@ namespace USB_Generic_HID_reference_application
             theReferenceUsbDevice.sendCalibrationData(0x31, 0xB0);
 
             kasiOikea.BackColor = Color.DeepSkyBlue;
+            locationChosen = true;
             paaVasen.BackColor = SystemColors.Control;
             paaOikea.BackColor = SystemColors.Control;
             kasiVasen.BackColor = SystemColors.Control;
@@ -354,6 +367,7 @@ namespace USB_Generic_HID_reference_application
             theReferenceUsbDevice.sendCalibrationData(0x31, 0x80);
 
             jalkaOikea.BackColor = Color.DeepSkyBlue;
+            locationChosen = true;
             paaVasen.BackColor = SystemColors.Control;
             paaOikea.BackColor = SystemColors.Control;
             kasiVasen.BackColor = SystemColors.Control;
@@ -376,6 +390,7 @@ namespace USB_Generic_HID_reference_application
             theReferenceUsbDevice.sendCalibrationData(0x31, 0x60);
 
             paaVasen.BackColor = Color.DeepSkyBlue;
+            locationChosen = true;
             paaOikea.BackColor = SystemColors.Control;
             kasiVasen.BackColor = SystemColors.Control;
             kasiOikea.BackColor = SystemColors.Control;
@@ -399,6 +414,7 @@ namespace USB_Generic_HID_reference_application
             theReferenceUsbDevice.sendCalibrationData(0x31, 0xB0);
 
             kasiVasen.BackColor = Color.DeepSkyBlue;
+            locationChosen = true;
             paaVasen.BackColor = SystemColors.Control;
             paaOikea.BackColor = SystemColors.Control;
             kasiOikea.BackColor = SystemColors.Control;
@@ -421,6 +437,7 @@ namespace USB_Generic_HID_reference_application
             theReferenceUsbDevice.sendCalibrationData(0x31, 0x80);
 
             jalkaVasen.BackColor = Color.DeepSkyBlue;
+            locationChosen = true;
             paaVasen.BackColor = SystemColors.Control;
             paaOikea.BackColor = SystemColors.Control;
             kasiVasen.BackColor = SystemColors.Control;

@@ -23,7 +23,8 @@ namespace USB_Generic_HID_reference_application
       
         /// <summary>
         /// Sends command 0x20 with axis code 0x22 in a 7-byte report. The device answers with an
-        /// acknowledgement and then a completion report.
+        /// acknowledgement and then a completion report. Any status other than 0x01 in the first
+        /// reply refuses the request, and the call returns false.
         /// </summary>
         public bool calibrateRight()
         {
@@ -43,9 +44,9 @@ namespace USB_Generic_HID_reference_application
             if (trans == true)
             {
                 trans = base.readSingleReportFromDevice(ref inputBuffer);
-                if (inputBuffer[1] == 0x01)
+                if (inputBuffer[1] != 0x01)
                 {
-                    trans = true;
+                    trans = false;
                 }
             }
             // The second read expects a reply whose byte 1 is 0x21, so the call waits on two input
@@ -83,9 +84,9 @@ namespace USB_Generic_HID_reference_application
             if (trans == true)
             {
                 trans = base.readSingleReportFromDevice(ref inputBuffer);
-                if (inputBuffer[1] == 0x01)
+                if (inputBuffer[1] != 0x01)
                 {
-                    trans = true;
+                    trans = false;
                 }
             }
             if (trans == true)

@@ -38,6 +38,20 @@ public class wizardJobTests
             Assert.Equal("USB Device is attached", status.Text);
             Assert.True(control<Control>(wizard, "ohjeTeksti1").Visible);
             Assert.Equal("Optional location", text(wizard, "button1"));
+
+            // Pulled out while the steps tick, the wizard waits; plugged in, it starts over.
+            control<Button>(wizard, "button1").PerformClick();
+            Assert.True(testHelpers.pumpUntil(() => text(wizard, "button1") == "Lets start"));
+            control<Button>(wizard, "button1").PerformClick();
+            Assert.True(testHelpers.pumpUntil(() => text(wizard, "ohjeTeksti").StartsWith("Take a comfortable position")));
+            File.Delete(receiver);
+            Assert.True(testHelpers.pumpUntil(() => status.Text == "USB Device is detached"));
+            System.DateTime ticksLater = System.DateTime.Now.AddSeconds(1.5);
+            testHelpers.pumpUntil(() => System.DateTime.Now > ticksLater || control<Button>(wizard, "button1").Enabled);
+            Assert.False(control<System.Windows.Forms.Timer>(wizard, "timer1").Enabled);
+            Assert.False(control<Button>(wizard, "button1").Enabled);
+            File.WriteAllText(receiver, "");
+            Assert.True(testHelpers.pumpUntil(() => control<Button>(wizard, "button1").Enabled && control<Button>(wizard, "paaOikea").Visible));
         }
     }
 
@@ -77,6 +91,7 @@ public class wizardJobTests
         using (Form1 wizard = startAtLocationPage())
         {
             control<System.Windows.Forms.Timer>(wizard, "timer1").Interval = 10;
+            control<Button>(wizard, "paaOikea").PerformClick();
             control<Button>(wizard, "button1").PerformClick();
             Assert.True(testHelpers.pumpUntil(() => text(wizard, "button1") == "Lets start"));
             Assert.StartsWith("Click the setup mat to get started.", text(wizard, "ohjeTeksti"));
@@ -87,13 +102,15 @@ public class wizardJobTests
             Assert.True(testHelpers.pumpUntil(() => text(wizard, "ohjeTeksti") ==
                 "Good! Setting the vertical movement was successful! Fenmetia Zono is now ready to use."));
             Assert.True(control<Button>(wizard, "button7").Visible);
+            // The chosen location's values outlast both clicks of button1.
+            Assert.Equal(0x807Fu, protocolTests.ask(new usbReferenceDevice(1240, 63684), 0xF0, 0x10));
         }
     }
 
     [Fact]
     public void a_failed_calibration_shows_the_error_and_closes_the_wizard()
     {
-        string receiver = testHelpers.useReceiver(true);
+        string receiver = testHelpers.useReceiver(true, "64=900");
         Form1 wizard = new Form1("en");
         wizard.Show();
         string shownAtClose = null;
@@ -102,6 +119,8 @@ public class wizardJobTests
         control<System.Windows.Forms.Timer>(wizard, "timer1").Interval = 10;
         control<Button>(wizard, "button1").PerformClick();
         Assert.True(testHelpers.pumpUntil(() => text(wizard, "button1") == "Lets start"));
+        // With no location chosen, button1 is the basic setup: the double-click assistant is off.
+        Assert.Equal(0u, protocolTests.ask(new usbReferenceDevice(1240, 63684), 0xF0, 0x40));
         control<Button>(wizard, "button1").PerformClick();
         // The receiver is pulled out while it waits for the pointer to move right.
         new Thread(() => { Thread.Sleep(1000); File.Delete(receiver); }).Start();
