@@ -50,16 +50,15 @@ namespace USB_Generic_HID_reference_application
 
 
             // A status byte of 0x01 in the first reply counts as accepted even when the read call
-            // itself returned false.
-            if (rxData[1] == 0x01)
-                result = true;
+            // itself returned false, and any other status as refused.
+            result = rxData[1] == 0x01;
 
             if (result)
             {
-                // Returns only once a report with 0x21 in byte 1 arrives. Other reports are
-                // dropped, and the loop waits with no time limit.
+                // Returns true only once a report with 0x21 in byte 1 arrives. Other reports are
+                // dropped, and a failed read ends the wait with false.
                 result = readSingleReportFromDevice(ref rxData);
-                while (rxData[1] != 0x21) result = readSingleReportFromDevice(ref rxData);
+                while (result && rxData[1] != 0x21) result = readSingleReportFromDevice(ref rxData);
                 return result;
             }
             else
@@ -86,13 +85,12 @@ namespace USB_Generic_HID_reference_application
             if (result)
                 result = readSingleReportFromDevice(ref rxData);
 
-            if (rxData[1] == 0x01)
-                result = true;
+            result = rxData[1] == 0x01;
 
             if (result)
             {
                 result = readSingleReportFromDevice(ref rxData);
-                while (rxData[1] != 0x21) result = readSingleReportFromDevice(ref rxData);
+                while (result && rxData[1] != 0x21) result = readSingleReportFromDevice(ref rxData);
                 return result;
             }
             else return result;
@@ -237,8 +235,8 @@ namespace USB_Generic_HID_reference_application
         }
 
         /// <summary>
-        /// Reads one register byte with command 0xF0 and waits for the 0xF1 reply. A zero status
-        /// returns 0xFF, which matches a register holding 0xFF.
+        /// Reads one register byte with command 0xF0 and waits for the 0xF1 reply, or until a read
+        /// fails. A zero status returns 0xFF, which matches a register holding 0xFF.
         /// </summary>
         public int read_value(decimal adress)
         {
@@ -258,14 +256,13 @@ namespace USB_Generic_HID_reference_application
                 result = readSingleReportFromDevice(ref rxData);
 
 
-            if (rxData[1] == 0x01) // Status
-                result = true;
+            result = rxData[1] == 0x01; // Status
 
 
             if (result)
             {
                 result = readSingleReportFromDevice(ref rxData);
-                while (rxData[1] != 0xF1) result = readSingleReportFromDevice(ref rxData);
+                while (result && rxData[1] != 0xF1) result = readSingleReportFromDevice(ref rxData);
                 return rxData[3]; // Address and Value starts from byte 4 ( index 3 )
             }
             else if (rxData[1] == 0x00)
@@ -293,14 +290,13 @@ namespace USB_Generic_HID_reference_application
                 result = readSingleReportFromDevice(ref rxData);
 
 
-            if (rxData[1] == 0x01) // Status
-                result = true;
+            result = rxData[1] == 0x01; // Status
 
 
             if (result)
             {
                 result = readSingleReportFromDevice(ref rxData);
-                while (rxData[1] != 0xF1) result = readSingleReportFromDevice(ref rxData);
+                while (result && rxData[1] != 0xF1) result = readSingleReportFromDevice(ref rxData);
                 // Index 4 is the high byte and index 3 the low byte, so 0x12 and 0x34 give 0x1234
                 // = 4660.
                 return rxData[4] << 8 | rxData[3]; // Address and Value starts from byte 4 ( index 3 )
@@ -331,14 +327,13 @@ namespace USB_Generic_HID_reference_application
                 result = readSingleReportFromDevice(ref rxData);
 
 
-            if (rxData[1] == 0x01) // Status
-                result = true;
+            result = rxData[1] == 0x01; // Status
 
 
             if (result)
             {
                 result = readSingleReportFromDevice(ref rxData);
-                while (rxData[1] != 0x31) result = readSingleReportFromDevice(ref rxData);
+                while (result && rxData[1] != 0x31) result = readSingleReportFromDevice(ref rxData);
                 // The byte order is the reverse of read_value_word: index 2 is high and index 3
                 // low, so 0x01 and 0x02 give 258.
                 return rxData[2] << 8 | rxData[3];

@@ -1,4 +1,6 @@
 using System.IO;
+using System.Threading;
+using System.Threading.Tasks;
 using USB_Generic_HID_reference_application;
 using Xunit;
 
@@ -32,5 +34,12 @@ public class protocolTests
         File.Delete(receiver);
         Assert.False(device.calibrateRight());
         Assert.False(device.calibrateDown());
+
+        // Pulled out before the calibration completes, the wait ends in failure.
+        File.WriteAllText(receiver, "");
+        new Thread(() => { Thread.Sleep(500); File.Delete(receiver); }).Start();
+        Task<bool> right = Task.Run(() => device.calibrateRight());
+        Assert.True(right.Wait(10000));
+        Assert.False(right.Result);
     }
 }
