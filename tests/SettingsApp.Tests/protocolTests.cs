@@ -25,7 +25,7 @@ public class protocolTests
     }
 
     [Fact]
-    public void calibrations_succeed_with_the_receiver_plugged_in_and_fail_without_it()
+    public async Task calibrations_succeed_with_the_receiver_plugged_in_and_fail_without_it()
     {
         string receiver = testHelpers.useReceiver(true);
         usbReferenceDevice device = new usbReferenceDevice(1240, 0xF8C4);
@@ -39,7 +39,7 @@ public class protocolTests
         File.WriteAllText(receiver, "");
         new Thread(() => { Thread.Sleep(500); File.Delete(receiver); }).Start();
         Task<bool> right = Task.Run(() => device.calibrateRight());
-        Assert.True(right.Wait(10000));
-        Assert.False(right.Result);
+        Assert.Same(right, await Task.WhenAny(right, Task.Delay(10000)));
+        Assert.False(await right);
     }
 }
