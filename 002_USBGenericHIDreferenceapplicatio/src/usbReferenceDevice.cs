@@ -46,7 +46,7 @@ namespace USB_Generic_HID_reference_application
             bool result = writeRawReportToDevice(txData); // Blocking
 
             if (result)
-                result = readSingleReportFromDevice(ref rxData);
+                readSingleReportFromDevice(ref rxData);
 
 
             // A status byte of 0x01 in the first reply counts as accepted even when the read call
@@ -83,7 +83,7 @@ namespace USB_Generic_HID_reference_application
             bool result = writeRawReportToDevice(txData); // Blocking
 
             if (result)
-                result = readSingleReportFromDevice(ref rxData);
+                readSingleReportFromDevice(ref rxData);
 
             result = rxData[1] == 0x01;
 
@@ -253,7 +253,7 @@ namespace USB_Generic_HID_reference_application
 
             bool result = writeRawReportToDevice(txData); // Blocking
             if (result)
-                result = readSingleReportFromDevice(ref rxData);
+                readSingleReportFromDevice(ref rxData);
 
 
             result = rxData[1] == 0x01; // Status
@@ -287,7 +287,7 @@ namespace USB_Generic_HID_reference_application
 
             bool result = writeRawReportToDevice(txData); // Blocking
             if (result)
-                result = readSingleReportFromDevice(ref rxData);
+                readSingleReportFromDevice(ref rxData);
 
 
             result = rxData[1] == 0x01; // Status
@@ -324,7 +324,7 @@ namespace USB_Generic_HID_reference_application
 
             bool result = writeRawReportToDevice(txData); // Blocking
             if (result)
-                result = readSingleReportFromDevice(ref rxData);
+                readSingleReportFromDevice(ref rxData);
 
 
             result = rxData[1] == 0x01; // Status
