@@ -13,7 +13,7 @@ namespace USB_Generic_HID_reference_application
     public partial class Form1 : Form
     {
         int i;
-        bool pieleenMeni;
+        bool calibrationSucceeded;
         // Set once a location button has sent its calibration values.
         bool locationChosen;
       
@@ -61,7 +61,7 @@ namespace USB_Generic_HID_reference_application
             theReferenceUsbDevice.usbEvent += new usbGenericHidCommunications.usbGenericHidCommunication.usbEventsHandler(usbEvent_receiver);
             theReferenceUsbDevice.findTargetDevice();
 
-            ohjeTeksti1.Text = m_resourceManger.GetString("Where did you place your Fenmetia Zone mouse?"); ;
+            ohjeTeksti1.Text = m_resourceManger.GetString("Where did you place your Fenmetia Zone mouse?");
             button1.Text = m_resourceManger.GetString("Optional location");
             button7.Text = m_resourceManger.GetString("Finish");
             label_Vasen.Text = m_resourceManger.GetString("Left");
@@ -211,10 +211,10 @@ namespace USB_Generic_HID_reference_application
                     ohjeTeksti.Update();
                     pictureBox2.Visible = true;
 
-                    pieleenMeni = theReferenceUsbDevice.calibrateRight();
+                    calibrationSucceeded = theReferenceUsbDevice.calibrateRight();
                     
                     // A true return is treated as success.
-                    if (pieleenMeni)
+                    if (calibrationSucceeded)
                     {
                         timer1.Enabled = true;
                         pictureBox2.Image = Properties.Resources.nuoli_oikea_vihre_ñ;
@@ -235,9 +235,9 @@ namespace USB_Generic_HID_reference_application
                     ohjeTeksti.Text = m_resourceManger.GetString("Move the pointer down.");
                     ohjeTeksti.Update();
 
-                    pieleenMeni = theReferenceUsbDevice.calibrateDown();
+                    calibrationSucceeded = theReferenceUsbDevice.calibrateDown();
 
-                    if (pieleenMeni)
+                    if (calibrationSucceeded)
                     {
                         pictureBox2.Image = Properties.Resources.nuoli_alas_vihre_ñ;
                         ohjeTeksti.Text = m_resourceManger.GetString("Good! Setting the vertical movement was successful! Fenmetia Zono is now ready to use.");
