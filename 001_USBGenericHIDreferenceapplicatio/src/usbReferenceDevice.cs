@@ -256,7 +256,6 @@ namespace USB_Generic_HID_reference_application
             {
                 value += inputBuffer[i].ToString("X2") + " ";
             }
-            string bb = System.Text.Encoding.ASCII.GetString(inputBuffer, 0, 5);
           
             return value;
         }
@@ -292,7 +291,6 @@ namespace USB_Generic_HID_reference_application
             }
 
             
-            string bb = System.Text.Encoding.ASCII.GetString(inputBuffer, 0, 2);
            
             
 
@@ -395,7 +393,6 @@ namespace USB_Generic_HID_reference_application
             }
 
 
-            string bb = System.Text.Encoding.ASCII.GetString(inputBuffer, 0, 2);
           
 
             return value;
@@ -448,8 +445,7 @@ namespace USB_Generic_HID_reference_application
                 return string.Empty;
             }
 
-            string processed = System.Text.Encoding.ASCII.GetString(inputBuffer, 2, inputBuffer[1]);
-            return processed;
+            return System.Text.Encoding.ASCII.GetString(inputBuffer, 2, inputBuffer[1]);
         }   
     }
 }

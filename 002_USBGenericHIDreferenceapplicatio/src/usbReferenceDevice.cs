@@ -194,7 +194,6 @@ namespace USB_Generic_HID_reference_application
                 echo += rxData[i].ToString("X2") + " ";
             }
 
-            System.Text.Encoding.ASCII.GetString(rxData, 0, 5);
             return echo;
         }
 
@@ -230,7 +229,6 @@ namespace USB_Generic_HID_reference_application
                 echo += rxData[i].ToString("X2") + ".";
             }
 
-            System.Text.Encoding.ASCII.GetString(rxData, 0, 2);
             return echo;
         }
 
