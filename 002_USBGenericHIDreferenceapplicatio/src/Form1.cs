@@ -185,10 +185,10 @@ namespace USB_Generic_HID_reference_application
 
                 // Register 64 holds the double-click delay in thousandths of a second, with 0
                 // meaning off. A non-zero value must fit the slider range of 1..2048.
-                int doubleClickAsssistantFilter = theReferenceUsbDevice.read_value_word(64);
-                if (doubleClickAsssistantFilter > 0)  // ON
+                int delay = theReferenceUsbDevice.read_value_word(64);
+                if (delay > 0)  // ON
                 {
-                    trackBar_doubleClickAssistant_Delay.Value = doubleClickAsssistantFilter;
+                    trackBar_doubleClickAssistant_Delay.Value = delay;
                     doubleClickAssistant_On.Checked = true;
                     int seconds = trackBar_doubleClickAssistant_Delay.Value / 1000;
                     int decimals = trackBar_doubleClickAssistant_Delay.Value % 1000;
@@ -206,10 +206,10 @@ namespace USB_Generic_HID_reference_application
 
                 // The variable is reused here for register 65, the auto-click delay in hundredths
                 // of a second. A non-zero value must fit 1..500.
-                doubleClickAsssistantFilter = theReferenceUsbDevice.read_value_word(65);
-                if (doubleClickAsssistantFilter > 0)  // ON
+                delay = theReferenceUsbDevice.read_value_word(65);
+                if (delay > 0)  // ON
                 {
-                    trackBar2_autoClick_OperationDelay.Value = doubleClickAsssistantFilter;
+                    trackBar2_autoClick_OperationDelay.Value = delay;
                     // Register 66 is the sensitivity, within 0..2 of the slider.
                     trackBar_autoClick_OperationSensitivity.Value = theReferenceUsbDevice.read_value(66);
                     int seconds = trackBar2_autoClick_OperationDelay.Value / 100;
@@ -272,7 +272,7 @@ namespace USB_Generic_HID_reference_application
         private void trackBar_horizontalSpeed_Scroll(object sender, EventArgs e)
         {
             // Send a report to set parameter
-            theReferenceUsbDevice.send(48, (Decimal)(trackBar_horizontalSpeed.Value>>8), (Decimal)(trackBar_horizontalSpeed.Value & 255));    // Feature message control
+            theReferenceUsbDevice.send(48, trackBar_horizontalSpeed.Value >> 8, trackBar_horizontalSpeed.Value & 255);    // Feature message control
 
         }
 
@@ -284,7 +284,7 @@ namespace USB_Generic_HID_reference_application
         private void trackBar_verticalSpeed_Scroll(object sender, EventArgs e)
         {
             // Send a report to set parameter
-            theReferenceUsbDevice.send(49, (Decimal)(trackBar_verticalSpeed.Value >> 8), (Decimal)(trackBar_verticalSpeed.Value & 255));    // Feature message control
+            theReferenceUsbDevice.send(49, trackBar_verticalSpeed.Value >> 8, trackBar_verticalSpeed.Value & 255);    // Feature message control
 
         }
 
